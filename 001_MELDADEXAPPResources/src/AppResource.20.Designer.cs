@@ -1081,6 +1081,12 @@ namespace MELDADEX.APP.Resources {
             }
         }
         
+        public static string VAL_DORDATO_REMOVALS_STORAGE {
+            get {
+                return ResourceManager.GetString("VAL_DORDATO_REMOVALS_STORAGE", resourceCulture);
+            }
+        }
+        
         public static string VAL_GILBERTS_REMOVALS_STORAGE {
             get {
                 return ResourceManager.GetString("VAL_GILBERTS_REMOVALS_STORAGE", resourceCulture);
