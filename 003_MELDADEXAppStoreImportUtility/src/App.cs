@@ -1,5 +1,6 @@
 using System.Linq;
 using SelneRia.POS.Core.Shared.Helpers;
+using MELDADEX.App.Store.ImportUtility.Helpers;
 using MELDADEX.APP.Common;
 using MELDADEX.APP.Core.Shared;
 using MELDADEX.APP.Core.Shared.Contracts;
@@ -150,7 +151,7 @@ namespace MELDADEX.App.Store.ImportUtility
         {
             // A head-office database is refused; the window below is still created because
             // Shutdown does not stop this method's caller.
-            if (AppSettings.Database.DatabaseType == DatabaseType.Central)
+            if (AppSettings.Database.DatabaseType == DatabaseType.CentralDatabase)
             {
                 MessageHelper.Alert(Strings.CannotRunInCentralModeMessage, Strings.TitleImportUtility);
                 Application.Current.Shutdown();

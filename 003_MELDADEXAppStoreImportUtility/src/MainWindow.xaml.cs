@@ -6,7 +6,6 @@ using Button = System.Windows.Controls.Button;
 using MELDADEX.App.ImportUtility.Resources;
 using Telerik.Windows.Controls;
 using MELDADEX.App.ImportUtility.Common.Helper;
-using MELDADEX.Store.Core.EntityFramework.Model;
 
 namespace MELDADEX.App.Store.ImportUtility
 {

@@ -9,12 +9,20 @@ namespace MELDADEX.App.Store.ImportUtility.Helpers
     /// </summary>
     public static class LoggingModule
     {
-        private static readonly ILogger _logger;
+        private static ILogger _logger;
 
 
         static LoggingModule()
         {
             _logger = new TraceLogger("MELDADEX.App.Store.ImportUtility.log", "MELDADEX Store Import Utility");
+        }
+
+        /// <summary>
+        /// Makes the logger write to the given log, under the given source name.
+        /// </summary>
+        public static void InitData(string logName, string source)
+        {
+            _logger = new TraceLogger(logName, source);
         }
 
         /// <summary>

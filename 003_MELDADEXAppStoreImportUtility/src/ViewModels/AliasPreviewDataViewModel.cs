@@ -13,7 +13,6 @@ using MELDADEX.App.Store.ImportUtility.Helpers;
 using MELDADEX.Store.Core.EntityFramework.Enums;
 using MELDADEX.Store.Core.EntityFramework.Models;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Data;
 using Strings = MELDADEX.App.ImportUtility.Resources.Strings;
 
 namespace MELDADEX.App.Store.ImportUtility.ViewModels

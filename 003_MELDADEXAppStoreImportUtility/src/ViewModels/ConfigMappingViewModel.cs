@@ -1,11 +1,9 @@
 #region Usings
-using SelneRia.POS.Core.Shared.Extensions;
 using MELDADEX.App.ImportUtility.Common.Helper;
 using MELDADEX.App.ImportUtility.Core.Shared.Base;
 using MELDADEX.App.ImportUtility.Core.Shared.Enum;
 using MELDADEX.App.ImportUtility.Core.Shared.Model;
 using MELDADEX.App.ImportUtility.Resources;
-using MELDADEX.App.Store.ImportUtility.Commands;
 using MELDADEX.App.Store.ImportUtility.Helpers;
 using System;
 using System.Collections.Generic;

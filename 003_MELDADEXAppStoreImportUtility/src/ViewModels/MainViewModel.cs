@@ -6,7 +6,6 @@ using MELDADEX.App.ImportUtility.Core.Shared.Base;
 using System;
 using System.Windows;
 using System.Windows.Input;
-using Telerik.Windows.DragDrop;
 using MELDADEX.APP.Core.Shared;
 using MELDADEX.App.ImportUtility.Resources;
 

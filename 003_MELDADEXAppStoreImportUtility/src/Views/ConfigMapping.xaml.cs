@@ -1,5 +1,4 @@
 using MELDADEX.App.Store.ImportUtility.ViewModels;
-using MELDADEX.Store.Core.EntityFramework.Model;
 using System;
 using System.Data;
 using System.Windows;
@@ -40,7 +39,7 @@ namespace MELDADEX.App.Store.ImportUtility.Views
             {
                 string header = cell.Column.Header.ToString();
                 string value = (string)comboBox.SelectedItem;
-                (row.DataContext as DataRow)[header] = value;
+                (row.DataContext as DataRowView).Row[header] = value;
             }
         }
 
@@ -79,7 +78,7 @@ namespace MELDADEX.App.Store.ImportUtility.Views
 
             string header = cell.Column.Header.ToString();
             string value = (string)comboBox.SelectedItem;
-            (row.DataContext as DataRow)[header] = value;
+            (row.DataContext as DataRowView).Row[header] = value;
         }
 
         /// <summary>
@@ -93,7 +92,7 @@ namespace MELDADEX.App.Store.ImportUtility.Views
             var header = cell.Column.Header.ToString();
             var value = string.Empty;
 
-            (row.DataContext as DataRow)[header] = value;
+            (row.DataContext as DataRowView).Row[header] = value;
         }
 
         /// <summary>
@@ -108,6 +107,18 @@ namespace MELDADEX.App.Store.ImportUtility.Views
             }
 
             e.Cancel = true;
+        }
+
+        /// <summary>
+        /// Takes the view model from the DataContext and rebinds the grid when it asks.
+        /// </summary>
+        private void UserControl_Loaded(object sender, RoutedEventArgs e)
+        {
+            viewModel = DataContext as ConfigMappingViewModel;
+            if (viewModel != null)
+            {
+                viewModel.RequestRebind += OnRequestRebind;
+            }
         }
 
         private void OnRequestRebind(object sender, EventArgs e)

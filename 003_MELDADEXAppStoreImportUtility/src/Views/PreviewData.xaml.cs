@@ -6,15 +6,11 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
 using MELDADEX.App.ImportUtility.Core.Shared.Enum;
-using MELDADEX.App.ImportUtility.Core.Shared.GeneralModel;
-using MELDADEX.Store.Core.EntityFramework.Model;
 using MELDADEX.App.ImportUtility.Common.Helper;
 using Telerik.Windows.Controls;
 using MELDADEX.App.ImportUtility.Core.Shared.Setting;
 using Telerik.Windows.Controls.GridView;
 using MELDADEX.App.Store.ImportUtility.Views;
-using Telerik.Windows.Controls.GridView.DataOperations;
-using Telerik.Windows.Data;
 
 namespace MELDADEX.App.Store.ImportUtility.Views
 {
@@ -96,6 +92,29 @@ namespace MELDADEX.App.Store.ImportUtility.Views
             {
             }
         }
+        /// <summary>
+        /// Hides the columns the preview keeps from the user and those the mapping doesn't map, and
+        /// formats money and number columns.
+        /// </summary>
+        private void FormatColumn(Telerik.Windows.Controls.GridViewColumn col)
+        {
+            string columnName = col.Header.ToString();
+            if (HiddenColumnList.Contains(columnName)
+                || (IUSettings.Mode == EnumMode.CentralManager && HiddenFieldListOnCentral.Contains(columnName))
+                || !DBTableColumnMappedList.Contains(columnName))
+            {
+                col.IsVisible = false;
+            }
+            else if (priceColumnList.Contains(columnName))
+            {
+                col.DataFormatString = "{0:C}";
+            }
+            else if (numberColumnList.Contains(columnName))
+            {
+                col.DataFormatString = "{0:#,0.####}";
+            }
+        }
+
         private void InitData()
         {
             // Runs on every Loaded, so reloading the control subscribes RequestRebind again and
