@@ -2,6 +2,7 @@ using System.Data;
 using System.IO.Compression;
 using System.Text;
 using MELDADEX.App.ImportUtility.Common.Helper;
+using MELDADEX.App.ImportUtility.Core.Shared.Base;
 using MELDADEX.App.ImportUtility.Core.Shared.Model;
 using MELDADEX.App.ImportUtility.Core.Shared.Setting;
 using Xunit;
@@ -32,22 +33,25 @@ namespace StoreImportUtility.Tests
             DataTable items = ExcelFileHelper.GetDataTableWithSheetName(xls, "Items");
             Assert.Equal(2, items.Rows.Count);
             Assert.Equal(1.5m, decimal.Parse((string)items.Rows[0]["Price"]));
+            Assert.Throws<ArgumentException>(() => ExcelFileHelper.GetDataTableWithSheetName(xlsx, "Prices"));
         }
 
         [Fact]
         public void CsvReadsHeaderQuotedFieldsAndBlankCells()
         {
             string csv = Path.Combine(folder, "items.csv");
-            File.WriteAllText(csv, "ItemLookupCode,Description,Price\r\nA100,\"Pen, blue \"\"fine\"\"\",1.5\r\nA200,,\r\n");
+            File.WriteAllText(csv, "ItemLookupCode,Description,Price\r\nA100,\"Pen, blue \"\"fine\"\"\",1.5\r\nA200,,\r\n\r\nA300,\"two\nlines\"\n");
 
             DataTable table = CSVFileHelper.GetDataTable(csv);
 
             Assert.Equal(new[] { "ItemLookupCode", "Description", "Price" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            Assert.Equal(2, table.Rows.Count);
+            Assert.Equal(3, table.Rows.Count);
             Assert.Equal("Pen, blue \"fine\"", table.Rows[0]["Description"]);
             Assert.Equal("1.5", table.Rows[0]["Price"]);
             Assert.Equal("", table.Rows[1]["Description"]);
             Assert.Equal("", table.Rows[1]["Price"]);
+            Assert.Equal("two\nlines", table.Rows[2]["Description"]);
+            Assert.Equal("", table.Rows[2]["Price"].ToString());
         }
 
         [Fact]
@@ -85,11 +89,33 @@ namespace StoreImportUtility.Tests
                 RHSettingsBase.LoadConfig(" ");
                 Assert.Equal("Data Source=local;Initial Catalog=Default", IUSettings.GetConnectionString());
                 Assert.Equal(Path.Combine(AppContext.BaseDirectory, "Logs"), IUSettings.LogFolderPath);
+
+                // App.OnStartup falls back to the default file when the given one has no connection
+                // string or can't be read.
+                File.WriteAllText(given, "LogFolderPath=/tmp/import-logs\n");
+                RHSettingsBase.LoadConfig(given);
+                Assert.Null(IUSettings.GetConnectionString());
+                Assert.Throws<FileNotFoundException>(() => RHSettingsBase.LoadConfig(Path.Combine(folder, "missing.config")));
             }
             finally
             {
                 File.Delete(defaultFile);
             }
+        }
+
+        [Fact]
+        public void PreviewShowsOnlyMappedFields()
+        {
+            var screen = new ScreenViewModel();
+            screen.ConfigMappingList.Add(new ConfigMappingModel { MappedColumn = "Code", DBTableColumn = "ItemLookupCode" });
+            screen.ConfigMappingList.Add(new ConfigMappingModel { MappedColumn = "Notes", DBTableColumn = "" });
+            screen.ConfigMappingList.Add(new ConfigMappingModel { MappedColumn = "Sell price", DBTableColumn = "Price" });
+
+            Assert.Equal(new[] { "ItemLookupCode", "Price" }, screen.DBTableColumnMappedList);
+        }
+
+        private class ScreenViewModel : UserControlViewModelBase
+        {
         }
 
         /// <summary>
