@@ -20,7 +20,8 @@ namespace Telerik.Windows.Controls
             nameof(ItemsSource), typeof(IEnumerable), typeof(RadGridView),
             new PropertyMetadata(null, (d, e) => ((RadGridView)d).grid.ItemsSource = (IEnumerable)e.NewValue));
 
-        private readonly RowDataGrid grid = new RowDataGrid();
+        // Like the grid it stands in for, it shows no row for adding items.
+        private readonly RowDataGrid grid = new RowDataGrid { CanUserAddRows = false };
 
         public RadGridView()
         {
