@@ -14,7 +14,7 @@ namespace MELDADEX.App.ImportUtility.Core.Shared.Base
         #region Fields
         protected string pathFileImport;
         private string ucName;
-        private string pathFileMapping;
+        private string pathFileMapping = string.Empty;
         private string dataType;
         private string sheetNameSelected;
         private bool isUpdateExistingRecord;
