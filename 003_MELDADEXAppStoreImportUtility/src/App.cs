@@ -27,6 +27,8 @@ namespace MELDADEX.App.Store.ImportUtility
         /// </summary>
         private Mutex mutex;
 
+        private bool otherInstanceRunning;
+
         protected override void OnStartup(StartupEventArgs e)
         {
             AppData.Mode = EnumMode.Store;
@@ -68,6 +70,10 @@ namespace MELDADEX.App.Store.ImportUtility
 
             ValidateConditions();
             CheckAppRunningAlready();
+            if (otherInstanceRunning)
+            {
+                return;
+            }
             DispatcherUnhandledException += new DispatcherUnhandledExceptionEventHandler(App_DispatcherUnhandledException);
             new MainWindow(EnumMode.Store).Show();
 
@@ -143,6 +149,7 @@ namespace MELDADEX.App.Store.ImportUtility
                 // been opened yet.
                 MessageBox.Show(Strings.InstanceRunningMessage, Strings.TitleImportUtility,
                   MessageBoxButton.OK, MessageBoxImage.Warning, MessageBoxResult.OK, MessageBoxOptions.DefaultDesktopOnly);
+                otherInstanceRunning = true;
                 Application.Current.Shutdown();
             }
         }
