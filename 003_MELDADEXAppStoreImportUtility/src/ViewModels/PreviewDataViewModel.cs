@@ -231,8 +231,15 @@ namespace MELDADEX.App.Store.ImportUtility.ViewModels
                                     // Nếu chuỗi ngày tháng đang ở dạng double thì cần phải chuyển nó về dạng datetime
                                     if (isDouble)
                                     {
-                                        System.DateTime date = System.DateTime.FromOADate(Convert.ToDouble(row[col.ColumnName]));
-                                        row[col.ColumnName] = date;
+                                        try
+                                        {
+                                            System.DateTime date = System.DateTime.FromOADate(Convert.ToDouble(row[col.ColumnName]));
+                                            row[col.ColumnName] = date;
+                                        }
+                                        catch (ArgumentException)
+                                        {
+                                            // Not a valid serial date; the cell keeps its value and is parsed as text later.
+                                        }
                                     }
                                 }
                             }
