@@ -140,11 +140,15 @@ namespace MELDADEX.App.Store.ImportUtility.Views
                 var model = row.DataContext as MappingModelBase;
                 if (model != null)
                 {
-                    // Duplicate rows are painted red; rows are not reset, so a recycled row
-                    // container may keep the red background.
+                    // Duplicate rows are painted red; other rows are reset so a recycled row
+                    // container does not keep the red background.
                     if (model.IsDuplicate)
                     {
                         row.Background = Brushes.Red;
+                    }
+                    else
+                    {
+                        row.ClearValue(Control.BackgroundProperty);
                     }
                 }
             }
