@@ -552,11 +552,18 @@ namespace MELDADEX.App.Store.ImportUtility.ViewModels
                             bool isNumber = double.TryParse(originalRow[originalCol.ColumnName].ToString(), out res);
                             if (isNumber)
                             {
-                                DateTime dt = DateTime.FromOADate(Convert.ToDouble(originalRow[originalCol.ColumnName]));
-                                // The DateTime is written back into the source row so that the
-                                // ToString below formats it as a date rather than as the serial
-                                // number.
-                                originalRow[originalCol.ColumnName] = dt;
+                                try
+                                {
+                                    DateTime dt = DateTime.FromOADate(Convert.ToDouble(originalRow[originalCol.ColumnName]));
+                                    // The DateTime is written back into the source row so that the
+                                    // ToString below formats it as a date rather than as the serial
+                                    // number.
+                                    originalRow[originalCol.ColumnName] = dt;
+                                }
+                                catch (ArgumentException)
+                                {
+                                    // Not a valid serial date; the cell is shown as it stands.
+                                }
                             }
                         }
                         newRow[originalCol.ColumnName] = originalRow[originalCol.ColumnName].ToString();
