@@ -1,1203 +1,1199 @@
 namespace MELDADEX.APP.Resources {
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     public partial class AppResource {
         
-        public static string CHK_MARK_AS_SOLD {
-            get {
-                return ResourceManager.GetString("CHK_MARK_AS_SOLD", resourceCulture);
-            }
-        }
+        private static global::System.Resources.ResourceManager resourceMan;
         
-        public static string CHK_MAT_ATTR {
-            get {
-                return ResourceManager.GetString("CHK_MAT_ATTR", resourceCulture);
-            }
-        }
+        private static global::System.Globalization.CultureInfo resourceCulture;
         
-        public static string CHK_MATRIX_ATTR {
-            get {
-                return ResourceManager.GetString("CHK_MATRIX_ATTR", resourceCulture);
-            }
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal AppResource() {
         }
         
-        public static string CHK_MATRIX_ITEMS {
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return ResourceManager.GetString("CHK_MATRIX_ITEMS", resourceCulture);
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("MELDADEX.APP.Resources.AppResource", typeof(AppResource).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
             }
         }
         
-        public static string CHK_MATRIX_SEQ {
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Globalization.CultureInfo Culture {
             get {
-                return ResourceManager.GetString("CHK_MATRIX_SEQ", resourceCulture);
+                return resourceCulture;
             }
-        }
-        
-        public static string CHK_MICR_ENABLE {
-            get {
-                return ResourceManager.GetString("CHK_MICR_ENABLE", resourceCulture);
+            set {
+                resourceCulture = value;
             }
         }
-        
-        public static string CHK_MIN_AMOUNT {
+
+        public static string ACCLINK_LinkType0 {
             get {
-                return ResourceManager.GetString("CHK_MIN_AMOUNT", resourceCulture);
+                return ResourceManager.GetString("ACCLINK_LinkType0", resourceCulture);
             }
         }
         
-        public static string CHK_NEGATE {
+        public static string ACCLINK2 {
             get {
-                return ResourceManager.GetString("CHK_NEGATE", resourceCulture);
+                return ResourceManager.GetString("ACCLINK2", resourceCulture);
             }
         }
         
-        public static string CHK_NEGATE_EXPRESS {
+        public static string ACCOUNT_ApplicationMethod0 {
             get {
-                return ResourceManager.GetString("CHK_NEGATE_EXPRESS", resourceCulture);
+                return ResourceManager.GetString("ACCOUNT_ApplicationMethod0", resourceCulture);
             }
         }
         
-        public static string CHK_NET_ENABLE {
+        public static string ACCOUNT_CreditLimitCheck0 {
             get {
-                return ResourceManager.GetString("CHK_NET_ENABLE", resourceCulture);
+                return ResourceManager.GetString("ACCOUNT_CreditLimitCheck0", resourceCulture);
             }
         }
         
-        public static string CHK_OVERRIDE {
+        public static string ACCOUNT_Role0 {
             get {
-                return ResourceManager.GetString("CHK_OVERRIDE", resourceCulture);
+                return ResourceManager.GetString("ACCOUNT_Role0", resourceCulture);
             }
         }
         
-        public static string CHK_PARTIAL_DOLLER {
+        public static string ACCOUNT_Status0 {
             get {
-                return ResourceManager.GetString("CHK_PARTIAL_DOLLER", resourceCulture);
+                return ResourceManager.GetString("ACCOUNT_Status0", resourceCulture);
             }
         }
         
-        public static string CHK_PINPAD_ENABLE1 {
+        public static string ACCOUNT_Type0 {
             get {
-                return ResourceManager.GetString("CHK_PINPAD_ENABLE1", resourceCulture);
+                return ResourceManager.GetString("ACCOUNT_Type0", resourceCulture);
             }
         }
         
-        public static string CHK_POLE_DATETIME {
+        public static string ACCOUNTLISTEDIT_LBL_ACCNO {
             get {
-                return ResourceManager.GetString("CHK_POLE_DATETIME", resourceCulture);
+                return ResourceManager.GetString("ACCOUNTLISTEDIT_LBL_ACCNO", resourceCulture);
             }
         }
         
-        public static string CHK_POLE_DISPLAY {
+        public static string ACCOUNTLISTEDIT_LBL_TYPE {
             get {
-                return ResourceManager.GetString("CHK_POLE_DISPLAY", resourceCulture);
+                return ResourceManager.GetString("ACCOUNTLISTEDIT_LBL_TYPE", resourceCulture);
             }
         }
         
-        public static string CHK_PORTRAIT_ORIENTATION {
+        public static string ACCOUNTTYPE_DateDueType0 {
             get {
-                return ResourceManager.GetString("CHK_PORTRAIT_ORIENTATION", resourceCulture);
+                return ResourceManager.GetString("ACCOUNTTYPE_DateDueType0", resourceCulture);
             }
         }
         
-        public static string CHK_PREVIOUS {
+        public static string Activate_License {
             get {
-                return ResourceManager.GetString("CHK_PREVIOUS", resourceCulture);
+                return ResourceManager.GetString("Activate_License", resourceCulture);
             }
         }
         
-        public static string CHK_PRIMARY_SHIPPING_ADDRESS {
+        public static string ALLOW_CUST_AT_POS {
             get {
-                return ResourceManager.GetString("CHK_PRIMARY_SHIPPING_ADDRESS", resourceCulture);
+                return ResourceManager.GetString("ALLOW_CUST_AT_POS", resourceCulture);
             }
         }
         
-        public static string CHK_RETURN_LOCAL_CURR {
+        public static string ALLOW_POS_SERIAL_NO_CREATION {
             get {
-                return ResourceManager.GetString("CHK_RETURN_LOCAL_CURR", resourceCulture);
+                return ResourceManager.GetString("ALLOW_POS_SERIAL_NO_CREATION", resourceCulture);
             }
         }
         
-        public static string CHK_SAVE_DISCOUNT {
+        public static string ALWAYS_DISPLAY_FIND_ITEMS {
             get {
-                return ResourceManager.GetString("CHK_SAVE_DISCOUNT", resourceCulture);
+                return ResourceManager.GetString("ALWAYS_DISPLAY_FIND_ITEMS", resourceCulture);
             }
         }
         
-        public static string CHK_SCALE_ENABLE {
+        public static string ALWAYS_DISPLAY_FIND_WINDOW {
             get {
-                return ResourceManager.GetString("CHK_SCALE_ENABLE", resourceCulture);
+                return ResourceManager.GetString("ALWAYS_DISPLAY_FIND_WINDOW", resourceCulture);
             }
         }
         
-        public static string CHK_SCANNER_ENABLE {
+        public static string APP_ABOUT {
             get {
-                return ResourceManager.GetString("CHK_SCANNER_ENABLE", resourceCulture);
+                return ResourceManager.GetString("APP_ABOUT", resourceCulture);
             }
         }
         
-        public static string CHK_SCHEDULE {
+        public static string APP_Configuration {
             get {
-                return ResourceManager.GetString("CHK_SCHEDULE", resourceCulture);
+                return ResourceManager.GetString("APP_Configuration", resourceCulture);
             }
         }
         
-        public static string CHK_SEARCH_BOX {
+        public static string APP_Maintenance {
             get {
-                return ResourceManager.GetString("CHK_SEARCH_BOX", resourceCulture);
+                return ResourceManager.GetString("APP_Maintenance", resourceCulture);
             }
         }
         
-        public static string CHK_SERIAL_NO {
+        public static string APP_Periodic {
             get {
-                return ResourceManager.GetString("CHK_SERIAL_NO", resourceCulture);
+                return ResourceManager.GetString("APP_Periodic", resourceCulture);
             }
         }
         
-        public static string CHK_SHOW_ALL_ITEMS {
+        public static string APP_PRODCT_NAME {
             get {
-                return ResourceManager.GetString("CHK_SHOW_ALL_ITEMS", resourceCulture);
+                return ResourceManager.GetString("APP_PRODCT_NAME", resourceCulture);
             }
         }
         
-        public static string CHK_SIGN_CAPTURE {
+        public static string APP_Security {
             get {
-                return ResourceManager.GetString("CHK_SIGN_CAPTURE", resourceCulture);
+                return ResourceManager.GetString("APP_Security", resourceCulture);
             }
         }
         
-        public static string CHK_SIGN_ENABLE {
+        public static string APP_Setup {
             get {
-                return ResourceManager.GetString("CHK_SIGN_ENABLE", resourceCulture);
+                return ResourceManager.GetString("APP_Setup", resourceCulture);
             }
         }
         
-        public static string CHK_START_SN_1 {
+        public static string APPLICATION_TITLE {
             get {
-                return ResourceManager.GetString("CHK_START_SN_1", resourceCulture);
+                return ResourceManager.GetString("APPLICATION_TITLE", resourceCulture);
             }
         }
         
-        public static string CHK_START_SN_2 {
+        public static string APPLICATION_TITLE_CENTRAL {
             get {
-                return ResourceManager.GetString("CHK_START_SN_2", resourceCulture);
+                return ResourceManager.GetString("APPLICATION_TITLE_CENTRAL", resourceCulture);
             }
         }
         
-        public static string CHK_START_SN_3 {
+        public static string APPRESTARTMSG {
             get {
-                return ResourceManager.GetString("CHK_START_SN_3", resourceCulture);
+                return ResourceManager.GetString("APPRESTARTMSG", resourceCulture);
             }
         }
         
-        public static string CHK_SUMMARIES {
+        public static string AR_ACC_AGING {
             get {
-                return ResourceManager.GetString("CHK_SUMMARIES", resourceCulture);
+                return ResourceManager.GetString("AR_ACC_AGING", resourceCulture);
             }
         }
         
-        public static string CHK_SUPP_CURRENCY {
+        public static string AR_ACC_STATEMENT {
             get {
-                return ResourceManager.GetString("CHK_SUPP_CURRENCY", resourceCulture);
+                return ResourceManager.GetString("AR_ACC_STATEMENT", resourceCulture);
             }
         }
         
-        public static string CHK_TENDER_PERFORMVIAEDC {
+        public static string AR_PAYMENT_ON_ACC {
             get {
-                return ResourceManager.GetString("CHK_TENDER_PERFORMVIAEDC", resourceCulture);
+                return ResourceManager.GetString("AR_PAYMENT_ON_ACC", resourceCulture);
             }
         }
         
-        public static string CHK_TENDER_PRINTONTENDER {
+        public static string AR_REPORT_ACC_BAL {
             get {
-                return ResourceManager.GetString("CHK_TENDER_PRINTONTENDER", resourceCulture);
+                return ResourceManager.GetString("AR_REPORT_ACC_BAL", resourceCulture);
             }
         }
         
-        public static string CHK_TENDER_SUPPORTCASHBACK {
+        public static string AR_REPORT_ACC_LIST {
             get {
-                return ResourceManager.GetString("CHK_TENDER_SUPPORTCASHBACK", resourceCulture);
+                return ResourceManager.GetString("AR_REPORT_ACC_LIST", resourceCulture);
             }
         }
         
-        public static string CHK_TENDER_TENDERTYPE {
+        public static string AR_REPORT_ACC_RECEV_DETAILED {
             get {
-                return ResourceManager.GetString("CHK_TENDER_TENDERTYPE", resourceCulture);
+                return ResourceManager.GetString("AR_REPORT_ACC_RECEV_DETAILED", resourceCulture);
             }
         }
         
-        public static string CHK_TOUCHSCR_ENABLE {
+        public static string AR_REPORT_ACC_RECEV_SUMMARY {
             get {
-                return ResourceManager.GetString("CHK_TOUCHSCR_ENABLE", resourceCulture);
+                return ResourceManager.GetString("AR_REPORT_ACC_RECEV_SUMMARY", resourceCulture);
             }
         }
         
-        public static string CHK_USE_MELDADEX_ACC_NO {
+        public static string ASK_CORRECT_ORDER_MSG {
             get {
-                return ResourceManager.GetString("CHK_USE_MELDADEX_ACC_NO", resourceCulture);
+                return ResourceManager.GetString("ASK_CORRECT_ORDER_MSG", resourceCulture);
             }
         }
         
-        public static string CHK_USER_FIELD {
+        public static string ASSEMBLY_ITEMLC {
             get {
-                return ResourceManager.GetString("CHK_USER_FIELD", resourceCulture);
+                return ResourceManager.GetString("ASSEMBLY_ITEMLC", resourceCulture);
             }
         }
         
-        public static string CHK_WIZ_STANDARD_ITEMS {
+        public static string ATN_Create {
             get {
-                return ResourceManager.GetString("CHK_WIZ_STANDARD_ITEMS", resourceCulture);
+                return ResourceManager.GetString("ATN_Create", resourceCulture);
             }
         }
         
-        public static string CMB_1_HOUR {
+        public static string ATN_Delete {
             get {
-                return ResourceManager.GetString("CMB_1_HOUR", resourceCulture);
+                return ResourceManager.GetString("ATN_Delete", resourceCulture);
             }
         }
         
-        public static string CMB_15_MIN {
+        public static string ATN_Edit {
             get {
-                return ResourceManager.GetString("CMB_15_MIN", resourceCulture);
+                return ResourceManager.GetString("ATN_Edit", resourceCulture);
             }
         }
         
-        public static string CMB_30_MIN {
+        public static string ATN_Modify {
             get {
-                return ResourceManager.GetString("CMB_30_MIN", resourceCulture);
+                return ResourceManager.GetString("ATN_Modify", resourceCulture);
             }
         }
         
-        public static string CMB_ACC_ADJUSTMENT {
+        public static string ATN_Print {
             get {
-                return ResourceManager.GetString("CMB_ACC_ADJUSTMENT", resourceCulture);
+                return ResourceManager.GetString("ATN_Print", resourceCulture);
             }
         }
         
-        public static string CMB_CUST_DISCOUNT {
+        public static string ATN_Print_Order {
             get {
-                return ResourceManager.GetString("CMB_CUST_DISCOUNT", resourceCulture);
+                return ResourceManager.GetString("ATN_Print_Order", resourceCulture);
             }
         }
         
-        public static string CMB_DROP {
+        public static string ATN_View {
             get {
-                return ResourceManager.GetString("CMB_DROP", resourceCulture);
+                return ResourceManager.GetString("ATN_View", resourceCulture);
             }
         }
         
-        public static string CMB_INV_TRANS_FROM_MAIN_TO_OFFLINE {
+        public static string AUTO_CLOSE_CHANGE_SCREEN {
             get {
-                return ResourceManager.GetString("CMB_INV_TRANS_FROM_MAIN_TO_OFFLINE", resourceCulture);
+                return ResourceManager.GetString("AUTO_CLOSE_CHANGE_SCREEN", resourceCulture);
             }
         }
         
-        public static string CMB_INVENTORY_MANUL_ADJUSTMENT {
+        public static string AUTO_SHIPPING {
             get {
-                return ResourceManager.GetString("CMB_INVENTORY_MANUL_ADJUSTMENT", resourceCulture);
+                return ResourceManager.GetString("AUTO_SHIPPING", resourceCulture);
             }
         }
         
-        public static string CMB_NO_SALE {
+        public static string BATCH_FORM_CAPTION {
             get {
-                return ResourceManager.GetString("CMB_NO_SALE", resourceCulture);
+                return ResourceManager.GetString("BATCH_FORM_CAPTION", resourceCulture);
             }
         }
         
-        public static string CMB_PAYOUT {
+        public static string BATCHCARD_FORM_CAPTION {
             get {
-                return ResourceManager.GetString("CMB_PAYOUT", resourceCulture);
+                return ResourceManager.GetString("BATCHCARD_FORM_CAPTION", resourceCulture);
             }
         }
         
-        public static string CMB_RETURN_MAIN_INVENTORY {
+        public static string BO_INVFWKSH_TASK {
             get {
-                return ResourceManager.GetString("CMB_RETURN_MAIN_INVENTORY", resourceCulture);
+                return ResourceManager.GetString("BO_INVFWKSH_TASK", resourceCulture);
             }
         }
         
-        public static string CMB_RETURN_TO_OFFLINE_INVENTORY {
+        public static string BO_VENDWKSH_TASK {
             get {
-                return ResourceManager.GetString("CMB_RETURN_TO_OFFLINE_INVENTORY", resourceCulture);
+                return ResourceManager.GetString("BO_VENDWKSH_TASK", resourceCulture);
             }
         }
         
-        public static string CMB_TAX_CHANGE {
+        public static string BRG_SHIPPINGCARSERVICE {
             get {
-                return ResourceManager.GetString("CMB_TAX_CHANGE", resourceCulture);
+                return ResourceManager.GetString("BRG_SHIPPINGCARSERVICE", resourceCulture);
             }
         }
         
-        public static string CMD_ADD {
+        public static string BTN_ABOUT {
             get {
-                return ResourceManager.GetString("CMD_ADD", resourceCulture);
+                return ResourceManager.GetString("BTN_ABOUT", resourceCulture);
             }
         }
         
-        public static string CMD_ADD_RENEW {
+        public static string BTN_ADD {
             get {
-                return ResourceManager.GetString("CMD_ADD_RENEW", resourceCulture);
+                return ResourceManager.GetString("BTN_ADD", resourceCulture);
             }
         }
         
-        public static string CMD_ALL {
+        public static string BTN_ALL {
             get {
-                return ResourceManager.GetString("CMD_ALL", resourceCulture);
+                return ResourceManager.GetString("BTN_ALL", resourceCulture);
             }
         }
         
-        public static string CMD_BACK {
+        public static string BTN_ATTR_LOOKUP_CODE {
             get {
-                return ResourceManager.GetString("CMD_BACK", resourceCulture);
+                return ResourceManager.GetString("BTN_ATTR_LOOKUP_CODE", resourceCulture);
             }
         }
         
-        public static string CMD_BROWSE {
+        public static string BTN_BACK {
             get {
-                return ResourceManager.GetString("CMD_BROWSE", resourceCulture);
+                return ResourceManager.GetString("BTN_BACK", resourceCulture);
             }
         }
         
-        public static string CMD_CANCEL {
+        public static string BTN_CANCEL {
             get {
-                return ResourceManager.GetString("CMD_CANCEL", resourceCulture);
+                return ResourceManager.GetString("BTN_CANCEL", resourceCulture);
             }
         }
         
-        public static string CMD_CHANGE {
+        public static string BTN_CAP_HIDE_EXPIRE_LIC {
             get {
-                return ResourceManager.GetString("CMD_CHANGE", resourceCulture);
+                return ResourceManager.GetString("BTN_CAP_HIDE_EXPIRE_LIC", resourceCulture);
             }
         }
         
-        public static string CMD_CHILD_DESC {
+        public static string BTN_CAP_SHOW_EXPIRE_LIC {
             get {
-                return ResourceManager.GetString("CMD_CHILD_DESC", resourceCulture);
+                return ResourceManager.GetString("BTN_CAP_SHOW_EXPIRE_LIC", resourceCulture);
             }
         }
         
-        public static string CMD_CHILD_LOOKUP_CODE {
+        public static string BTN_CAPTION_OPENING {
             get {
-                return ResourceManager.GetString("CMD_CHILD_LOOKUP_CODE", resourceCulture);
+                return ResourceManager.GetString("BTN_CAPTION_OPENING", resourceCulture);
             }
         }
         
-        public static string CMD_CLOSE {
+        public static string BTN_CAPTION_RECEIPT_PRINTER_1 {
             get {
-                return ResourceManager.GetString("CMD_CLOSE", resourceCulture);
+                return ResourceManager.GetString("BTN_CAPTION_RECEIPT_PRINTER_1", resourceCulture);
             }
         }
         
-        public static string CMD_COMMIT {
+        public static string BTN_CAPTION_RECEIPT_PRINTER_2 {
             get {
-                return ResourceManager.GetString("CMD_COMMIT", resourceCulture);
+                return ResourceManager.GetString("BTN_CAPTION_RECEIPT_PRINTER_2", resourceCulture);
             }
         }
         
-        public static string CMD_CONNECT {
+        public static string BTN_CAPTION_WINDOWS_PRINTER {
             get {
-                return ResourceManager.GetString("CMD_CONNECT", resourceCulture);
+                return ResourceManager.GetString("BTN_CAPTION_WINDOWS_PRINTER", resourceCulture);
             }
         }
         
-        public static string CMD_COPY_TO_ALL {
+        public static string BTN_CAPTION_Z {
             get {
-                return ResourceManager.GetString("CMD_COPY_TO_ALL", resourceCulture);
+                return ResourceManager.GetString("BTN_CAPTION_Z", resourceCulture);
             }
         }
         
-        public static string CMD_CREATE_COMPO {
+        public static string BTN_CHIELD_DESC {
             get {
-                return ResourceManager.GetString("CMD_CREATE_COMPO", resourceCulture);
+                return ResourceManager.GetString("BTN_CHIELD_DESC", resourceCulture);
             }
         }
         
-        public static string CMD_DEACTIVATE_LIC {
+        public static string BTN_CHILED_LOOKUP_CODE {
             get {
-                return ResourceManager.GetString("CMD_DEACTIVATE_LIC", resourceCulture);
+                return ResourceManager.GetString("BTN_CHILED_LOOKUP_CODE", resourceCulture);
             }
         }
         
-        public static string CMD_EMAIL {
+        public static string BTN_CHOOSE_COLS {
             get {
-                return ResourceManager.GetString("CMD_EMAIL", resourceCulture);
+                return ResourceManager.GetString("BTN_CHOOSE_COLS", resourceCulture);
             }
         }
         
-        public static string CMD_EXPORT {
+        public static string BTN_CLOSE {
             get {
-                return ResourceManager.GetString("CMD_EXPORT", resourceCulture);
+                return ResourceManager.GetString("BTN_CLOSE", resourceCulture);
             }
         }
         
-        public static string CMD_FIND_FIRST {
+        public static string BTN_CONNECT {
             get {
-                return ResourceManager.GetString("CMD_FIND_FIRST", resourceCulture);
+                return ResourceManager.GetString("BTN_CONNECT", resourceCulture);
             }
         }
         
-        public static string CMD_FIND_NEXT {
+        public static string BTN_COPY {
             get {
-                return ResourceManager.GetString("CMD_FIND_NEXT", resourceCulture);
+                return ResourceManager.GetString("BTN_COPY", resourceCulture);
             }
         }
         
-        public static string CMD_FIND_PREV {
+        public static string BTN_COPY1 {
             get {
-                return ResourceManager.GetString("CMD_FIND_PREV", resourceCulture);
+                return ResourceManager.GetString("BTN_COPY1", resourceCulture);
             }
         }
         
-        public static string CMD_FINISH {
+        public static string BTN_DEL {
             get {
-                return ResourceManager.GetString("CMD_FINISH", resourceCulture);
+                return ResourceManager.GetString("BTN_DEL", resourceCulture);
             }
         }
         
-        public static string CMD_FULL_NAME {
+        public static string BTN_DESIGN {
             get {
-                return ResourceManager.GetString("CMD_FULL_NAME", resourceCulture);
+                return ResourceManager.GetString("BTN_DESIGN", resourceCulture);
             }
         }
         
-        public static string CMD_GENERATE {
+        public static string BTN_EDIT {
             get {
-                return ResourceManager.GetString("CMD_GENERATE", resourceCulture);
+                return ResourceManager.GetString("BTN_EDIT", resourceCulture);
             }
         }
         
-        public static string CMD_HELP {
+        public static string BTN_EXEC {
             get {
-                return ResourceManager.GetString("CMD_HELP", resourceCulture);
+                return ResourceManager.GetString("BTN_EXEC", resourceCulture);
             }
         }
         
-        public static string CMD_IMPORT {
+        public static string BTN_FINISH {
             get {
-                return ResourceManager.GetString("CMD_IMPORT", resourceCulture);
+                return ResourceManager.GetString("BTN_FINISH", resourceCulture);
             }
         }
         
-        public static string CMD_JOB_TITLE {
+        public static string BTN_FIRST_MILE_CONFIGURATION {
             get {
-                return ResourceManager.GetString("CMD_JOB_TITLE", resourceCulture);
+                return ResourceManager.GetString("BTN_FIRST_MILE_CONFIGURATION", resourceCulture);
             }
         }
         
-        public static string CMD_LOAD {
+        public static string BTN_MAT_LOOKUP_CODE {
             get {
-                return ResourceManager.GetString("CMD_LOAD", resourceCulture);
+                return ResourceManager.GetString("BTN_MAT_LOOKUP_CODE", resourceCulture);
             }
         }
         
-        public static string CMD_LOAD_FILTER {
+        public static string BTN_NEW {
             get {
-                return ResourceManager.GetString("CMD_LOAD_FILTER", resourceCulture);
+                return ResourceManager.GetString("BTN_NEW", resourceCulture);
             }
         }
         
-        public static string CMD_MATCH {
+        public static string BTN_NEXT {
             get {
-                return ResourceManager.GetString("CMD_MATCH", resourceCulture);
+                return ResourceManager.GetString("BTN_NEXT", resourceCulture);
             }
         }
         
-        public static string CMD_NEXT {
+        public static string BTN_NONE {
             get {
-                return ResourceManager.GetString("CMD_NEXT", resourceCulture);
+                return ResourceManager.GetString("BTN_NONE", resourceCulture);
             }
         }
         
-        public static string CMD_OK {
+        public static string BTN_OK {
             get {
-                return ResourceManager.GetString("CMD_OK", resourceCulture);
+                return ResourceManager.GetString("BTN_OK", resourceCulture);
             }
         }
         
-        public static string CMD_PREVIEW {
+        public static string BTN_OPTION {
             get {
-                return ResourceManager.GetString("CMD_PREVIEW", resourceCulture);
+                return ResourceManager.GetString("BTN_OPTION", resourceCulture);
             }
         }
         
-        public static string CMD_PRINT {
+        public static string BTN_PASSWORD {
             get {
-                return ResourceManager.GetString("CMD_PRINT", resourceCulture);
+                return ResourceManager.GetString("BTN_PASSWORD", resourceCulture);
             }
         }
         
-        public static string CMD_PRINT_RECEIPT {
+        public static string BTN_PRINTER {
             get {
-                return ResourceManager.GetString("CMD_PRINT_RECEIPT", resourceCulture);
+                return ResourceManager.GetString("BTN_PRINTER", resourceCulture);
             }
         }
         
-        public static string CMD_PROPERTY {
+        public static string BTN_PROP {
             get {
-                return ResourceManager.GetString("CMD_PROPERTY", resourceCulture);
+                return ResourceManager.GetString("BTN_PROP", resourceCulture);
             }
         }
         
-        public static string CMD_QUICK_SCAN {
+        public static string BTN_QUICK_SCAN {
             get {
-                return ResourceManager.GetString("CMD_QUICK_SCAN", resourceCulture);
+                return ResourceManager.GetString("BTN_QUICK_SCAN", resourceCulture);
             }
         }
         
-        public static string CMD_REMOVE_ALL {
+        public static string BTN_REGISTER {
             get {
-                return ResourceManager.GetString("CMD_REMOVE_ALL", resourceCulture);
+                return ResourceManager.GetString("BTN_REGISTER", resourceCulture);
             }
         }
         
-        public static string CMD_RENEW {
+        public static string BTN_REMOVE {
             get {
-                return ResourceManager.GetString("CMD_RENEW", resourceCulture);
+                return ResourceManager.GetString("BTN_REMOVE", resourceCulture);
             }
         }
         
-        public static string CMD_RESET {
+        public static string BTN_SET_QTY {
             get {
-                return ResourceManager.GetString("CMD_RESET", resourceCulture);
+                return ResourceManager.GetString("BTN_SET_QTY", resourceCulture);
             }
         }
         
-        public static string CMD_REVALUATEPO {
+        public static string BTN_SETUP {
             get {
-                return ResourceManager.GetString("CMD_REVALUATEPO", resourceCulture);
+                return ResourceManager.GetString("BTN_SETUP", resourceCulture);
             }
         }
         
-        public static string CMD_RUN {
+        public static string BTN_SHIPMENTS {
             get {
-                return ResourceManager.GetString("CMD_RUN", resourceCulture);
+                return ResourceManager.GetString("BTN_SHIPMENTS", resourceCulture);
             }
         }
         
-        public static string CMD_SAVE {
+        public static string BTN_SINF {
             get {
-                return ResourceManager.GetString("CMD_SAVE", resourceCulture);
+                return ResourceManager.GetString("BTN_SINF", resourceCulture);
             }
         }
         
-        public static string CMD_SELECT {
+        public static string BTN_TENDER_DENOMINATION {
             get {
-                return ResourceManager.GetString("CMD_SELECT", resourceCulture);
+                return ResourceManager.GetString("BTN_TENDER_DENOMINATION", resourceCulture);
             }
         }
         
-        public static string CMD_TEST {
+        public static string BTN_TEST {
             get {
-                return ResourceManager.GetString("CMD_TEST", resourceCulture);
+                return ResourceManager.GetString("BTN_TEST", resourceCulture);
             }
         }
         
-        public static string CMD_TEST_MAIL {
+        public static string BTN_TOOLBAR_SAVE_OPEN_DESIGNER {
             get {
-                return ResourceManager.GetString("CMD_TEST_MAIL", resourceCulture);
+                return ResourceManager.GetString("BTN_TOOLBAR_SAVE_OPEN_DESIGNER", resourceCulture);
             }
         }
         
-        public static string CMD_TESTDB_CON {
+        public static string BTN_WIZARD {
             get {
-                return ResourceManager.GetString("CMD_TESTDB_CON", resourceCulture);
+                return ResourceManager.GetString("BTN_WIZARD", resourceCulture);
             }
         }
         
-        public static string CMD_UPD_ALL {
+        public static string CALC_COST_KITS {
             get {
-                return ResourceManager.GetString("CMD_UPD_ALL", resourceCulture);
+                return ResourceManager.GetString("CALC_COST_KITS", resourceCulture);
             }
         }
         
-        public static string CMD_WIZARD {
+        public static string CANNOT_CHANGE_MATCHING_TRANSFER_MSG {
             get {
-                return ResourceManager.GetString("CMD_WIZARD", resourceCulture);
+                return ResourceManager.GetString("CANNOT_CHANGE_MATCHING_TRANSFER_MSG", resourceCulture);
             }
         }
         
-        public static string COL_ACC_BAL {
+        public static string CANNOT_CHANGE_RELEASED_TRANSFER_MSG {
             get {
-                return ResourceManager.GetString("COL_ACC_BAL", resourceCulture);
+                return ResourceManager.GetString("CANNOT_CHANGE_RELEASED_TRANSFER_MSG", resourceCulture);
             }
         }
         
-        public static string COL_ACC_NAME {
+        public static string CANNOT_FIND_INFORMATION_ABOUT_THE_ITEM_SETTINGS {
             get {
-                return ResourceManager.GetString("COL_ACC_NAME", resourceCulture);
+                return ResourceManager.GetString("CANNOT_FIND_INFORMATION_ABOUT_THE_ITEM_SETTINGS", resourceCulture);
             }
         }
         
-        public static string COL_ACC_NUM {
+        public static string CANT_DELETE_MESSAGE {
             get {
-                return ResourceManager.GetString("COL_ACC_NUM", resourceCulture);
+                return ResourceManager.GetString("CANT_DELETE_MESSAGE", resourceCulture);
             }
         }
         
-        public static string COL_ACCOUNT_NUMBER {
+        public static string CAP_ACC_PAYMENT {
             get {
-                return ResourceManager.GetString("COL_ACCOUNT_NUMBER", resourceCulture);
+                return ResourceManager.GetString("CAP_ACC_PAYMENT", resourceCulture);
             }
         }
         
-        public static string COL_ADDR {
+        public static string CAP_AR_APPLIED {
             get {
-                return ResourceManager.GetString("COL_ADDR", resourceCulture);
+                return ResourceManager.GetString("CAP_AR_APPLIED", resourceCulture);
             }
         }
         
-        public static string COL_AGE_LIMIT {
+        public static string CAP_BATCH_CLOSED {
             get {
-                return ResourceManager.GetString("COL_AGE_LIMIT", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_CLOSED", resourceCulture);
             }
         }
         
-        public static string COL_ALLOWED {
+        public static string CAP_BATCH_CREATE {
             get {
-                return ResourceManager.GetString("COL_ALLOWED", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_CREATE", resourceCulture);
             }
         }
         
-        public static string COL_AMOUNT {
+        public static string CAP_BATCH_FILTER {
             get {
-                return ResourceManager.GetString("COL_AMOUNT", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_FILTER", resourceCulture);
             }
         }
         
-        public static string COL_AMOUNTACY {
+        public static string CAP_BATCH_IMPORT {
             get {
-                return ResourceManager.GetString("COL_AMOUNTACY", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_IMPORT", resourceCulture);
             }
         }
         
-        public static string COL_AMOUNTLCY {
+        public static string CAP_BATCH_LOC {
             get {
-                return ResourceManager.GetString("COL_AMOUNTLCY", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_LOC", resourceCulture);
             }
         }
         
-        public static string COL_ANNUAL_INTREST_RATE {
+        public static string CAP_BATCH_LOCM {
             get {
-                return ResourceManager.GetString("COL_ANNUAL_INTREST_RATE", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_LOCM", resourceCulture);
             }
         }
         
-        public static string COL_APP_DATE {
+        public static string CAP_BATCH_MODIFY {
             get {
-                return ResourceManager.GetString("COL_APP_DATE", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_MODIFY", resourceCulture);
             }
         }
         
-        public static string COL_APPID {
+        public static string CAP_BATCH_NO1 {
             get {
-                return ResourceManager.GetString("COL_APPID", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_NO1", resourceCulture);
             }
         }
         
-        public static string COL_APPLIATION_METHOD {
+        public static string CAP_BATCH_NO2 {
             get {
-                return ResourceManager.GetString("COL_APPLIATION_METHOD", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_NO2", resourceCulture);
             }
         }
         
-        public static string COL_APPLICATION_REF {
+        public static string CAP_BATCH_OFFLINE0 {
             get {
-                return ResourceManager.GetString("COL_APPLICATION_REF", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_OFFLINE0", resourceCulture);
             }
         }
         
-        public static string COL_APPLY_OVER_MIN {
+        public static string CAP_BATCH_OFFLINE1 {
             get {
-                return ResourceManager.GetString("COL_APPLY_OVER_MIN", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_OFFLINE1", resourceCulture);
             }
         }
         
-        public static string COL_APPLY_TO_FIN_CHARGE {
+        public static string CAP_BATCH_OFFLINE2 {
             get {
-                return ResourceManager.GetString("COL_APPLY_TO_FIN_CHARGE", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_OFFLINE2", resourceCulture);
             }
         }
         
-        public static string COL_AVAILABLE_QTY {
+        public static string CAP_BATCH_OPEN {
             get {
-                return ResourceManager.GetString("COL_AVAILABLE_QTY", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_OPEN", resourceCulture);
             }
         }
         
-        public static string COL_BALANCE {
+        public static string CAP_BATCH_PRINT {
             get {
-                return ResourceManager.GetString("COL_BALANCE", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_PRINT", resourceCulture);
             }
         }
         
-        public static string COL_BILLING_ACC {
+        public static string CAP_BATCH_STORE {
             get {
-                return ResourceManager.GetString("COL_BILLING_ACC", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_STORE", resourceCulture);
             }
         }
         
-        public static string COL_CAP_ACC_NO {
+        public static string CAP_BATCH_UNKN {
             get {
-                return ResourceManager.GetString("COL_CAP_ACC_NO", resourceCulture);
+                return ResourceManager.GetString("CAP_BATCH_UNKN", resourceCulture);
             }
         }
         
-        public static string COL_CAP_BATCH_NAME {
+        public static string CAP_CASH {
             get {
-                return ResourceManager.GetString("COL_CAP_BATCH_NAME", resourceCulture);
+                return ResourceManager.GetString("CAP_CASH", resourceCulture);
             }
         }
         
-        public static string COL_CAP_BID {
+        public static string CAP_COL_OVERFLOW {
             get {
-                return ResourceManager.GetString("COL_CAP_BID", resourceCulture);
+                return ResourceManager.GetString("CAP_COL_OVERFLOW", resourceCulture);
             }
         }
         
-        public static string COL_CAP_CALC {
+        public static string CAP_COL_WIDTH_OVERFLOW {
             get {
-                return ResourceManager.GetString("COL_CAP_CALC", resourceCulture);
+                return ResourceManager.GetString("CAP_COL_WIDTH_OVERFLOW", resourceCulture);
             }
         }
         
-        public static string COL_CAP_CLOSED {
+        public static string CAP_CREDIT_CARD {
             get {
-                return ResourceManager.GetString("COL_CAP_CLOSED", resourceCulture);
+                return ResourceManager.GetString("CAP_CREDIT_CARD", resourceCulture);
             }
         }
         
-        public static string COL_CAP_CODE {
+        public static string CAP_DEBIT_CARD {
             get {
-                return ResourceManager.GetString("COL_CAP_CODE", resourceCulture);
+                return ResourceManager.GetString("CAP_DEBIT_CARD", resourceCulture);
             }
         }
         
-        public static string COL_CAP_CONT_NAME {
+        public static string CAP_DEPOSIT_APPLIED {
             get {
-                return ResourceManager.GetString("COL_CAP_CONT_NAME", resourceCulture);
+                return ResourceManager.GetString("CAP_DEPOSIT_APPLIED", resourceCulture);
             }
         }
         
-        public static string COL_CAP_COUNT_DATE {
+        public static string CAP_DEPOSIT_TAKEN {
             get {
-                return ResourceManager.GetString("COL_CAP_COUNT_DATE", resourceCulture);
+                return ResourceManager.GetString("CAP_DEPOSIT_TAKEN", resourceCulture);
             }
         }
         
-        public static string COL_CAP_CURR {
+        public static string CAP_DROP_PAYOUT_NO {
             get {
-                return ResourceManager.GetString("COL_CAP_CURR", resourceCulture);
+                return ResourceManager.GetString("CAP_DROP_PAYOUT_NO", resourceCulture);
             }
         }
         
-        public static string COL_CAP_DELVERYSTATUS {
+        public static string CAP_EURO_FOREX {
             get {
-                return ResourceManager.GetString("COL_CAP_DELVERYSTATUS", resourceCulture);
+                return ResourceManager.GetString("CAP_EURO_FOREX", resourceCulture);
             }
         }
         
-        public static string COL_CAP_DEPT {
+        public static string CAP_FILTER {
             get {
-                return ResourceManager.GetString("COL_CAP_DEPT", resourceCulture);
+                return ResourceManager.GetString("CAP_FILTER", resourceCulture);
             }
         }
         
-        public static string COL_CAP_DEPT_ID {
+        public static string CAP_FOOD_STAMP {
             get {
-                return ResourceManager.GetString("COL_CAP_DEPT_ID", resourceCulture);
+                return ResourceManager.GetString("CAP_FOOD_STAMP", resourceCulture);
             }
         }
         
-        public static string COL_CAP_DIMENSION_DETAILS {
+        public static string CAP_GIFT_CARD {
             get {
-                return ResourceManager.GetString("COL_CAP_DIMENSION_DETAILS", resourceCulture);
+                return ResourceManager.GetString("CAP_GIFT_CARD", resourceCulture);
             }
         }
         
-        public static string COL_CAP_ENDING_DATE {
+        public static string CAP_GIFT_VOUCHER {
             get {
-                return ResourceManager.GetString("COL_CAP_ENDING_DATE", resourceCulture);
+                return ResourceManager.GetString("CAP_GIFT_VOUCHER", resourceCulture);
             }
         }
         
-        public static string COL_CAP_EXT_DOC_NO {
+        public static string CAP_GRAND_TOTAL {
             get {
-                return ResourceManager.GetString("COL_CAP_EXT_DOC_NO", resourceCulture);
+                return ResourceManager.GetString("CAP_GRAND_TOTAL", resourceCulture);
             }
         }
         
-        public static string COL_CAP_INV {
+        public static string CAP_ORDER_LAYAWAY_NO {
             get {
-                return ResourceManager.GetString("COL_CAP_INV", resourceCulture);
+                return ResourceManager.GetString("CAP_ORDER_LAYAWAY_NO", resourceCulture);
             }
         }
         
-        public static string COL_CAP_INVOICE_COST {
+        public static string CAP_REDEEM_GC {
             get {
-                return ResourceManager.GetString("COL_CAP_INVOICE_COST", resourceCulture);
+                return ResourceManager.GetString("CAP_REDEEM_GC", resourceCulture);
             }
         }
         
-        public static string COL_CAP_INVOICESTATUS {
+        public static string CAP_SHIPPING_CHARGES {
             get {
-                return ResourceManager.GetString("COL_CAP_INVOICESTATUS", resourceCulture);
+                return ResourceManager.GetString("CAP_SHIPPING_CHARGES", resourceCulture);
             }
         }
         
-        public static string COL_CAP_ITEM_CODE {
+        public static string CAP_STORE_NAME {
             get {
-                return ResourceManager.GetString("COL_CAP_ITEM_CODE", resourceCulture);
+                return ResourceManager.GetString("CAP_STORE_NAME", resourceCulture);
             }
         }
         
-        public static string COL_CAP_LIMIT_BASE_ON {
+        public static string CAP_SUB_TOTAL {
             get {
-                return ResourceManager.GetString("COL_CAP_LIMIT_BASE_ON", resourceCulture);
+                return ResourceManager.GetString("CAP_SUB_TOTAL", resourceCulture);
             }
         }
         
-        public static string COL_CAP_LIMIT_HOLDER {
+        public static string CAP_TAX_SYSTEM {
             get {
-                return ResourceManager.GetString("COL_CAP_LIMIT_HOLDER", resourceCulture);
+                return ResourceManager.GetString("CAP_TAX_SYSTEM", resourceCulture);
             }
         }
         
-        public static string COL_CAP_LIMIT_PERIOD {
+        public static string CAP_TRANSACTION_TYPE {
             get {
-                return ResourceManager.GetString("COL_CAP_LIMIT_PERIOD", resourceCulture);
+                return ResourceManager.GetString("CAP_TRANSACTION_TYPE", resourceCulture);
             }
         }
         
-        public static string COL_CAP_LIMIT_TYPE {
+        public static string CAP_UK_POUND {
             get {
-                return ResourceManager.GetString("COL_CAP_LIMIT_TYPE", resourceCulture);
+                return ResourceManager.GetString("CAP_UK_POUND", resourceCulture);
             }
         }
         
-        public static string COL_CAP_LIMIT_VAL {
+        public static string CAP_ZERO_COL_WIDTH {
             get {
-                return ResourceManager.GetString("COL_CAP_LIMIT_VAL", resourceCulture);
+                return ResourceManager.GetString("CAP_ZERO_COL_WIDTH", resourceCulture);
             }
         }
         
-        public static string COL_CAP_LINE {
+        public static string CARD_CHARGE_CARD {
             get {
-                return ResourceManager.GetString("COL_CAP_LINE", resourceCulture);
+                return ResourceManager.GetString("CARD_CHARGE_CARD", resourceCulture);
             }
         }
         
-        public static string COL_CAP_MIN_QTY {
+        public static string CARD_COLUMN_INACTIVE {
             get {
-                return ResourceManager.GetString("COL_CAP_MIN_QTY", resourceCulture);
+                return ResourceManager.GetString("CARD_COLUMN_INACTIVE", resourceCulture);
             }
         }
         
-        public static string COL_CAP_NEW_PRICE {
+        public static string CARD_EXT_DESC {
             get {
-                return ResourceManager.GetString("COL_CAP_NEW_PRICE", resourceCulture);
+                return ResourceManager.GetString("CARD_EXT_DESC", resourceCulture);
             }
         }
         
-        public static string COL_CAP_NEW_SUB_DESC1 {
+        public static string CARD_FORM_CAPTION {
             get {
-                return ResourceManager.GetString("COL_CAP_NEW_SUB_DESC1", resourceCulture);
+                return ResourceManager.GetString("CARD_FORM_CAPTION", resourceCulture);
             }
         }
         
-        public static string COL_CAP_NEW_SUB_DESC2 {
+        public static string CARD_TAX_CODE {
             get {
-                return ResourceManager.GetString("COL_CAP_NEW_SUB_DESC2", resourceCulture);
+                return ResourceManager.GetString("CARD_TAX_CODE", resourceCulture);
             }
         }
         
-        public static string COL_CAP_NEW_SUB_DESC3 {
+        public static string CASHIER_CashDrawerNumber0 {
             get {
-                return ResourceManager.GetString("COL_CAP_NEW_SUB_DESC3", resourceCulture);
+                return ResourceManager.GetString("CASHIER_CashDrawerNumber0", resourceCulture);
             }
         }
         
-        public static string COL_CAP_OPENED {
+        public static string CASHIER_CashDrawerNumber01 {
             get {
-                return ResourceManager.GetString("COL_CAP_OPENED", resourceCulture);
+                return ResourceManager.GetString("CASHIER_CashDrawerNumber01", resourceCulture);
             }
         }
         
-        public static string COL_CAP_ORDERNO {
+        public static string CASHIER_Inactive0 {
             get {
-                return ResourceManager.GetString("COL_CAP_ORDERNO", resourceCulture);
+                return ResourceManager.GetString("CASHIER_Inactive0", resourceCulture);
             }
         }
         
-        public static string COL_CAP_POSTING_DATE {
+        public static string CASHIER_LOG_REPORT {
             get {
-                return ResourceManager.GetString("COL_CAP_POSTING_DATE", resourceCulture);
+                return ResourceManager.GetString("CASHIER_LOG_REPORT", resourceCulture);
             }
         }
         
-        public static string COL_CAP_PRICE {
+        public static string CASHIER_POSTaskpad0 {
             get {
-                return ResourceManager.GetString("COL_CAP_PRICE", resourceCulture);
+                return ResourceManager.GetString("CASHIER_POSTaskpad0", resourceCulture);
             }
         }
         
-        public static string COL_CAP_PRICEA {
+        public static string CATEGORYCODE {
             get {
-                return ResourceManager.GetString("COL_CAP_PRICEA", resourceCulture);
+                return ResourceManager.GetString("CATEGORYCODE", resourceCulture);
             }
         }
         
-        public static string COL_CAP_PRICEB {
+        public static string CHECK_ACCNUM_BLANK {
             get {
-                return ResourceManager.GetString("COL_CAP_PRICEB", resourceCulture);
+                return ResourceManager.GetString("CHECK_ACCNUM_BLANK", resourceCulture);
             }
         }
         
-        public static string COL_CAP_PRICEC {
+        public static string CHECK_NEW_CHECK {
             get {
-                return ResourceManager.GetString("COL_CAP_PRICEC", resourceCulture);
+                return ResourceManager.GetString("CHECK_NEW_CHECK", resourceCulture);
             }
         }
         
-        public static string COL_CAP_QTY_AVIL {
+        public static string CHK_ACTIVE {
             get {
-                return ResourceManager.GetString("COL_CAP_QTY_AVIL", resourceCulture);
+                return ResourceManager.GetString("CHK_ACTIVE", resourceCulture);
             }
         }
         
-        public static string COL_CAP_QTY_INV {
+        public static string CHK_ALLOW_ITEM_DUPLICATE {
             get {
-                return ResourceManager.GetString("COL_CAP_QTY_INV", resourceCulture);
+                return ResourceManager.GetString("CHK_ALLOW_ITEM_DUPLICATE", resourceCulture);
             }
         }
         
-        public static string COL_CAP_QTY_NEEDED {
+        public static string CHK_ASC {
             get {
-                return ResourceManager.GetString("COL_CAP_QTY_NEEDED", resourceCulture);
+                return ResourceManager.GetString("CHK_ASC", resourceCulture);
             }
         }
         
-        public static string COL_CAP_QTY_ORDER {
+        public static string CHK_ASSEMBLY_ITEMS {
             get {
-                return ResourceManager.GetString("COL_CAP_QTY_ORDER", resourceCulture);
+                return ResourceManager.GetString("CHK_ASSEMBLY_ITEMS", resourceCulture);
             }
         }
         
-        public static string COL_CAP_QTYON_HAND {
+        public static string CHK_AUTO_GEN_SN_NO {
             get {
-                return ResourceManager.GetString("COL_CAP_QTYON_HAND", resourceCulture);
+                return ResourceManager.GetString("CHK_AUTO_GEN_SN_NO", resourceCulture);
             }
         }
         
-        public static string COL_CAP_REF_NO {
+        public static string CHK_AUTO_RELEASE_ORDER {
             get {
-                return ResourceManager.GetString("COL_CAP_REF_NO", resourceCulture);
+                return ResourceManager.GetString("CHK_AUTO_RELEASE_ORDER", resourceCulture);
             }
         }
         
-        public static string COL_CAP_REORDER_NO {
+        public static string CHK_BID_FLAG {
             get {
-                return ResourceManager.GetString("COL_CAP_REORDER_NO", resourceCulture);
+                return ResourceManager.GetString("CHK_BID_FLAG", resourceCulture);
             }
         }
         
-        public static string COL_CAP_REORDER_NUM {
+        public static string CHK_BLOCK_PURCHASE_ORDER {
             get {
-                return ResourceManager.GetString("COL_CAP_REORDER_NUM", resourceCulture);
+                return ResourceManager.GetString("CHK_BLOCK_PURCHASE_ORDER", resourceCulture);
             }
         }
         
-        public static string COL_CAP_REPLACEMENT_COST {
+        public static string CHK_BLOCK_SHIPPING_TO {
             get {
-                return ResourceManager.GetString("COL_CAP_REPLACEMENT_COST", resourceCulture);
+                return ResourceManager.GetString("CHK_BLOCK_SHIPPING_TO", resourceCulture);
             }
         }
         
-        public static string COL_CAP_STARTING_DATE {
+        public static string CHK_CASHIER_IS_INACTIVE {
             get {
-                return ResourceManager.GetString("COL_CAP_STARTING_DATE", resourceCulture);
+                return ResourceManager.GetString("CHK_CASHIER_IS_INACTIVE", resourceCulture);
             }
         }
         
-        public static string COL_CAP_SUB_DESC1 {
+        public static string CHK_CHECK_MPQ {
             get {
-                return ResourceManager.GetString("COL_CAP_SUB_DESC1", resourceCulture);
+                return ResourceManager.GetString("CHK_CHECK_MPQ", resourceCulture);
             }
         }
         
-        public static string COL_CAP_SUB_DESC2 {
+        public static string CHK_CHECK_SUPPLIER_MPQ {
             get {
-                return ResourceManager.GetString("COL_CAP_SUB_DESC2", resourceCulture);
+                return ResourceManager.GetString("CHK_CHECK_SUPPLIER_MPQ", resourceCulture);
             }
         }
         
-        public static string COL_CAP_SUB_DESC3 {
+        public static string CHK_CHILD_REORDER {
             get {
-                return ResourceManager.GetString("COL_CAP_SUB_DESC3", resourceCulture);
+                return ResourceManager.GetString("CHK_CHILD_REORDER", resourceCulture);
             }
         }
         
-        public static string COL_CAP_SUPPLIER {
+        public static string CHK_COMPUTE_TAX {
             get {
-                return ResourceManager.GetString("COL_CAP_SUPPLIER", resourceCulture);
+                return ResourceManager.GetString("CHK_COMPUTE_TAX", resourceCulture);
             }
         }
         
-        public static string COL_CAP_TRANSFER_FROM {
+        public static string CHK_COMPUTE_TAX_2 {
             get {
-                return ResourceManager.GetString("COL_CAP_TRANSFER_FROM", resourceCulture);
+                return ResourceManager.GetString("CHK_COMPUTE_TAX_2", resourceCulture);
             }
         }
         
-        public static string COL_Caption_AcceptFoodStampsForItems {
+        public static string CHK_COMPUTE_TAX_3 {
             get {
-                return ResourceManager.GetString("COL_Caption_AcceptFoodStampsForItems", resourceCulture);
+                return ResourceManager.GetString("CHK_COMPUTE_TAX_3", resourceCulture);
             }
         }
         
-        public static string COL_Caption_ACTIVE {
+        public static string CHK_CR_ITEM_ALIASES {
             get {
-                return ResourceManager.GetString("COL_Caption_ACTIVE", resourceCulture);
+                return ResourceManager.GetString("CHK_CR_ITEM_ALIASES", resourceCulture);
             }
         }
         
-        public static string COL_CAPTION_BINLOCATION {
+        public static string CHK_CREATE_AR_ACC {
             get {
-                return ResourceManager.GetString("COL_CAPTION_BINLOCATION", resourceCulture);
+                return ResourceManager.GetString("CHK_CREATE_AR_ACC", resourceCulture);
             }
         }
         
-        public static string COL_Caption_BlockSalesAfterDate {
+        public static string CHK_CUSTOM_MAX_RECORDS {
             get {
-                return ResourceManager.GetString("COL_Caption_BlockSalesAfterDate", resourceCulture);
+                return ResourceManager.GetString("CHK_CUSTOM_MAX_RECORDS", resourceCulture);
             }
         }
         
-        public static string COL_Caption_BlockSalesBeforeDate {
+        public static string CHK_CUSTOMIZED_TEMPLATE {
             get {
-                return ResourceManager.GetString("COL_Caption_BlockSalesBeforeDate", resourceCulture);
+                return ResourceManager.GetString("CHK_CUSTOMIZED_TEMPLATE", resourceCulture);
             }
         }
         
-        public static string COL_Caption_BlockSalesReason {
+        public static string CHK_DESC {
             get {
-                return ResourceManager.GetString("COL_Caption_BlockSalesReason", resourceCulture);
+                return ResourceManager.GetString("CHK_DESC", resourceCulture);
             }
         }
         
-        public static string COL_Caption_BlockSalesSchedule {
+        public static string CHK_DISABLE_ORDER {
             get {
-                return ResourceManager.GetString("COL_Caption_BlockSalesSchedule", resourceCulture);
+                return ResourceManager.GetString("CHK_DISABLE_ORDER", resourceCulture);
             }
         }
         
-        public static string COL_Caption_BlockSalesType {
+        public static string CHK_DO_NOT_ALLOW_CHANGE_PO_WHEN_SHIPPED {
             get {
-                return ResourceManager.GetString("COL_Caption_BlockSalesType", resourceCulture);
+                return ResourceManager.GetString("CHK_DO_NOT_ALLOW_CHANGE_PO_WHEN_SHIPPED", resourceCulture);
             }
         }
         
-        public static string COL_Caption_BuydownPrice {
+        public static string CHK_DRAWER1 {
             get {
-                return ResourceManager.GetString("COL_Caption_BuydownPrice", resourceCulture);
+                return ResourceManager.GetString("CHK_DRAWER1", resourceCulture);
             }
         }
         
-        public static string COL_Caption_BuydownQuantity {
+        public static string CHK_DRAWER1_CLOSE {
             get {
-                return ResourceManager.GetString("COL_Caption_BuydownQuantity", resourceCulture);
+                return ResourceManager.GetString("CHK_DRAWER1_CLOSE", resourceCulture);
             }
         }
         
-        public static string COL_CAPTION_COST {
+        public static string CHK_DRAWER2 {
             get {
-                return ResourceManager.GetString("COL_CAPTION_COST", resourceCulture);
+                return ResourceManager.GetString("CHK_DRAWER2", resourceCulture);
             }
         }
         
-        public static string COL_Caption_ItemIsAvailableOnWebsite {
+        public static string CHK_ENFORCE_FILTERS {
             get {
-                return ResourceManager.GetString("COL_Caption_ItemIsAvailableOnWebsite", resourceCulture);
+                return ResourceManager.GetString("CHK_ENFORCE_FILTERS", resourceCulture);
             }
         }
         
-        public static string COL_Caption_ItemIsNotDiscountableAtPOS {
+        public static string CHK_ENTRY_PRICE_ROUNDING {
             get {
-                return ResourceManager.GetString("COL_Caption_ItemIsNotDiscountableAtPOS", resourceCulture);
+                return ResourceManager.GetString("CHK_ENTRY_PRICE_ROUNDING", resourceCulture);
             }
         }
         
-        public static string COL_Caption_ItemIsTaxable {
+        public static string CHK_FILTERING {
             get {
-                return ResourceManager.GetString("COL_Caption_ItemIsTaxable", resourceCulture);
+                return ResourceManager.GetString("CHK_FILTERING", resourceCulture);
             }
         }
         
-        public static string COL_Caption_MayNotBePlacedOnPurchaseOrder {
+        public static string CHK_FIXE_ROWS {
             get {
-                return ResourceManager.GetString("COL_Caption_MayNotBePlacedOnPurchaseOrder", resourceCulture);
+                return ResourceManager.GetString("CHK_FIXE_ROWS", resourceCulture);
             }
         }
         
-        public static string COL_Caption_PriceMustBeEnteredAtPOS {
+        public static string CHK_FIXED_HEADERS {
             get {
-                return ResourceManager.GetString("COL_Caption_PriceMustBeEnteredAtPOS", resourceCulture);
+                return ResourceManager.GetString("CHK_FIXED_HEADERS", resourceCulture);
             }
         }
         
-        public static string COL_CAPTION_PROMOTIONAL_COST {
+        public static string CHK_FORMULA_PRICE_ROUNDING {
             get {
-                return ResourceManager.GetString("COL_CAPTION_PROMOTIONAL_COST", resourceCulture);
+                return ResourceManager.GetString("CHK_FORMULA_PRICE_ROUNDING", resourceCulture);
             }
         }
         
-        public static string COL_CAPTION_QTY_COMMITTED {
+        public static string CHK_GROUP_BY {
             get {
-                return ResourceManager.GetString("COL_CAPTION_QTY_COMMITTED", resourceCulture);
+                return ResourceManager.GetString("CHK_GROUP_BY", resourceCulture);
             }
         }
         
-        public static string COL_Caption_QuantityDiscount {
+        public static string CHK_HIDE_MATRIX_HEADER {
             get {
-                return ResourceManager.GetString("COL_Caption_QuantityDiscount", resourceCulture);
+                return ResourceManager.GetString("CHK_HIDE_MATRIX_HEADER", resourceCulture);
             }
         }
         
-        public static string COL_Caption_QuantityEntryAtPOSNotAllowed {
+        public static string CHK_ITEM_ON_SALE {
             get {
-                return ResourceManager.GetString("COL_Caption_QuantityEntryAtPOSNotAllowed", resourceCulture);
+                return ResourceManager.GetString("CHK_ITEM_ON_SALE", resourceCulture);
             }
         }
         
-        public static string COL_CAPTION_REORDER_POINT {
+        public static string CHK_JOURNAL_RECEIPTS {
             get {
-                return ResourceManager.GetString("COL_CAPTION_REORDER_POINT", resourceCulture);
+                return ResourceManager.GetString("CHK_JOURNAL_RECEIPTS", resourceCulture);
             }
         }
         
-        public static string COL_CAPTION_REPLACEMENT_COST {
+        public static string CHK_KIT_REORDER {
             get {
-                return ResourceManager.GetString("COL_CAPTION_REPLACEMENT_COST", resourceCulture);
+                return ResourceManager.GetString("CHK_KIT_REORDER", resourceCulture);
             }
         }
         
-        public static string COL_CAPTION_RESTOCK_LEVEL {
+        public static string CHK_LANDED_COST_RECV_MERCHANDISE {
             get {
-                return ResourceManager.GetString("COL_CAPTION_RESTOCK_LEVEL", resourceCulture);
+                return ResourceManager.GetString("CHK_LANDED_COST_RECV_MERCHANDISE", resourceCulture);
             }
         }
         
-        public static string COL_CAPTION_SERIAL_NUM_CNT {
+        public static string CHK_LOCAL_CURRENCY {
             get {
-                return ResourceManager.GetString("COL_CAPTION_SERIAL_NUM_CNT", resourceCulture);
+                return ResourceManager.GetString("CHK_LOCAL_CURRENCY", resourceCulture);
             }
         }
         
-        public static string COL_CAPTION_TARE_WEIGHT {
+        public static string CHK_LOT_MAT_ITEMS {
             get {
-                return ResourceManager.GetString("COL_CAPTION_TARE_WEIGHT", resourceCulture);
+                return ResourceManager.GetString("CHK_LOT_MAT_ITEMS", resourceCulture);
             }
         }
         
-        public static string COL_CAPTION_TARE_WEIGHT_PERCENT {
+        public static string CHK_MAG_ENABLE {
             get {
-                return ResourceManager.GetString("COL_CAPTION_TARE_WEIGHT_PERCENT", resourceCulture);
+                return ResourceManager.GetString("CHK_MAG_ENABLE", resourceCulture);
             }
         }
     }
