@@ -130,13 +130,13 @@ namespace MELDADEX.App.Store.ImportUtility
 
             // Only letters and digits of server and database name form the mutex name, so
             // backslashes in an instance name never reach the kernel object name.
-            string strFilter1 = new string(AppSettings.Database.Server.ToCharArray().Where(
+            string serverName = new string(AppSettings.Database.Server.ToCharArray().Where(
                 c => char.IsLetterOrDigit(c)).ToArray());
 
-            string strFilter2 = new string(AppSettings.Database.Name.ToCharArray().Where(
+            string databaseName = new string(AppSettings.Database.Name.ToCharArray().Where(
                 c => char.IsLetterOrDigit(c)).ToArray());
 
-            var mutexVal = string.Format(mutexFormat, strFilter1, strFilter2);
+            var mutexVal = string.Format(mutexFormat, serverName, databaseName);
 
             // Requests initial ownership; createdNew is false when another process already holds a
             // mutex of this name.
